@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Selvevel.Exchange.Abstractions;
 using Selvevel.Food.Shared.API.Input;
 
 namespace Selvevel.Food.Shared.API.Sync
