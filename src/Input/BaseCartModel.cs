@@ -58,10 +58,9 @@ namespace Selvevel.Food.Shared.API.Input
     public string ZipCode { get; set; }
 
     /// <summary>
-    /// Needs ZipCode, Address1 and City. IsNullOrEmpty lets whitespace-only values count as
-    /// present, unlike AddressModel.HasAddress.
+    /// Needs ZipCode, Address1 and City; whitespace counts as empty, as in AddressModel.HasAddress.
     /// </summary>
-    public bool HasAddress => !string.IsNullOrEmpty(ZipCode) && !string.IsNullOrEmpty(Address1) && !string.IsNullOrEmpty(City);
+    public bool HasAddress => !string.IsNullOrWhiteSpace(ZipCode) && !string.IsNullOrWhiteSpace(Address1) && !string.IsNullOrWhiteSpace(City);
 
     /// <summary>
     /// Defaults to true, so omitting it from a payload keeps it true.

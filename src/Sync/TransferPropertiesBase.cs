@@ -12,12 +12,11 @@ namespace Selvevel.Food.Shared.API.Sync
     public abstract class TransferPropertiesBase : SelvevelTransferBase
     {
         [ChecksumIgnore]
-        public Dictionary<string, PropertyAction> Properties { get; } = new Dictionary<string, PropertyAction>();
+        public Dictionary<string, PropertyAction> Properties { get; } = new Dictionary<string, PropertyAction>(StringComparer.OrdinalIgnoreCase);
 
         public PropertyAction GetPropertyAction(string propertyName)
         {
-            // Lookup ignores case, so a key that occurs twice with different casing makes Single
-            // throw.
+            // Lookup ignores case, as the dictionary does, so one name in any casing finds its rule.
             return Properties != null && Properties.Keys.Contains(propertyName, StringComparer.InvariantCultureIgnoreCase) ?
                 Properties.Single(p => p.Key.Equals(propertyName, StringComparison.OrdinalIgnoreCase)).Value :
                 PropertyAction.Default;
@@ -25,7 +24,8 @@ namespace Selvevel.Food.Shared.API.Sync
 
         public void SetPropertyAction(string propertyName, PropertyAction value)
         {
-            // Set is case-sensitive, so "Name" and "name" are stored as two separate entries.
+            // The dictionary ignores case, so "Name" and "name" are one entry holding the last value
+            // set.
             Properties[propertyName] = value;
         }
     }

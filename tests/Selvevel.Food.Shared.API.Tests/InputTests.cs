@@ -72,6 +72,7 @@ namespace Selvevel.Food.Shared.API.Tests
 
             Assert.True(new ConfirmCartModel { Address1 = "Main 1", City = "Utrecht", ZipCode = "1234" }.HasAddress);
             Assert.False(new ConfirmCartModel { Address1 = "Main 1", City = "Utrecht" }.HasAddress);
+            Assert.False(new ConfirmCartModel { Address1 = " ", City = " ", ZipCode = " " }.HasAddress);
             Assert.False(new CompleteOrderModel { ZipCode = "1234", City = "Utrecht", ShippingAddress = new AddressModel { Address1 = "Main 1", City = "Utrecht" } }.HasAddress);
         }
 

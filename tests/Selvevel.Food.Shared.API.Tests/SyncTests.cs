@@ -16,6 +16,12 @@ namespace Selvevel.Food.Shared.API.Tests
             customer.SetPropertyAction("Name", PropertyAction.Ignore);
             Assert.Equal(PropertyAction.Ignore, customer.GetPropertyAction("Name"));
             Assert.Equal(PropertyAction.Default, customer.GetPropertyAction("Email"));
+            Assert.Equal(PropertyAction.Ignore, customer.GetPropertyAction("NAME"));
+
+            customer.SetPropertyAction("name", PropertyAction.Default);
+            var rule = Assert.Single(customer.Properties);
+            Assert.Equal(PropertyAction.Default, rule.Value);
+            Assert.Equal(PropertyAction.Default, customer.GetPropertyAction("name"));
         }
 
         [Fact]
