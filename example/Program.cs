@@ -9,7 +9,7 @@ using Selvevel.Food.Shared.API.Sync;
 namespace Example
 {
     /// <summary>
-    /// Validates a cart, announces it and sets an update rule on a sales order.
+    /// Validates a cart, announces it, and sets an update rule on a sales order and checksums it.
     /// </summary>
     public static class Program
     {
@@ -37,6 +37,12 @@ namespace Example
             var order = new SalesOrderTransfer { OtherId = "SO-1001", OrderNumber = "1001", OtherCustomerId = "C-17" };
             order.SetPropertyAction(nameof(SalesOrderTransfer.Comment), PropertyAction.Ignore);
             Console.WriteLine($"Order {order.OrderNumber}: Comment -> {order.GetPropertyAction("Comment")}, Route -> {order.GetPropertyAction("Route")}");
+
+            int first = order.GetChecksum();
+            order.RequestGeoLocationData = true;
+            int ignored = order.GetChecksum();
+            order.Comment = "Back door";
+            Console.WriteLine($"Order checksum: {first}, after an ignored change {ignored}, after a counted one {order.GetChecksum()}");
         }
     }
 }
