@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Selvevel.Food.Shared.API;
 using Selvevel.Food.Shared.API.Input;
 using Xunit;
 

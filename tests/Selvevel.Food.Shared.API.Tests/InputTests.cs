@@ -61,7 +61,7 @@ namespace Selvevel.Food.Shared.API.Tests
         }
 
         [Fact]
-        public void HasAddressNeedsAddress1AndCity()
+        public void HasAddressNeedsItsAddressFieldsFilled()
         {
             Assert.True(new AddressModel { Address1 = "Main 1", City = "Utrecht" }.HasAddress);
             Assert.False(new AddressModel { Address1 = " ", City = "Utrecht" }.HasAddress);
